@@ -9,9 +9,9 @@ namespace elravan
         { //this creates only single instance of the program 
           // The flag is true only when this call created the named mutex; the static field keeps
           // it referenced while the clock runs.
-          bool bol; s_mutex = new System.Threading.Mutex(false, "PapíííClock-{2011-05-14}", out bol);
+          bool createdNew; s_mutex = new System.Threading.Mutex(false, "PapíííClock-{2011-05-14}", out createdNew);
             // A second copy only posts the message and returns, without opening a window.
-            if (bol)
+            if (createdNew)
             { Application.EnableVisualStyles(); Application.SetCompatibleTextRenderingDefault(false); Application.Run(new Form1()); }
             else
             { single_instance.PostMessage((System.IntPtr)single_instance.HWND_BROADCAST, 
